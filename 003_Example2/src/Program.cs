@@ -16,7 +16,7 @@ namespace Example_2
             // Two ages are printed because the birthday may not have come yet this year; for birth
             // year 1990 in 2024, that gives 34 or 33.
             Console.WriteLine("Очевидно, что Вам {0} исполнилось {1} или {2} лет(года)",
-                name, Convert.ToInt16(DateTime.Now.Year) - birthYear, Convert.ToInt16(DateTime.Now.Year) - birthYear-1);
+                name, DateTime.Now.Year - birthYear, DateTime.Now.Year - birthYear-1);
             Console.ReadKey();
         }
     }
