@@ -10,10 +10,10 @@ namespace Example_4
             Console.Write("Введите значение аргумента");
             double X = Convert.ToDouble(Console.ReadLine());
             Console.Write("Аргумент задан в градусах (да/нет)?");
-            string rad = Console.ReadLine();
+            string degrees = Console.ReadLine();
             // Only the exact answer "да" converts; 180 becomes π, so Cos prints -1. Anything else
             // leaves X as radians.
-            if (rad == "да") X = X * Math.PI / 180;
+            if (degrees == "да") X = X * Math.PI / 180;
             Console.WriteLine("Значение Cos(X)={0}", Math.Cos(X));
             Console.WriteLine("Значение Sin(X)={0}", Math.Sin(X));
             Console.WriteLine("Для продолжения нажмите любую клавишу...");
