@@ -10,9 +10,9 @@ namespace Example_5
             // Convert.ToByte parses the input as a number from 0 to 255; text that is not a
             // number, or a value outside that range, throws and ends the program before the
             // switch.
-            byte A = Convert.ToByte(Console.ReadLine());
+            byte generation = Convert.ToByte(Console.ReadLine());
             string Data;
-            switch (A)
+            switch (generation)
             {
                 case 1:
                     Data = "Элементная база: электронно-вакуумные лампы,\n годы использования: 1946--1958";
@@ -35,7 +35,7 @@ namespace Example_5
             }
             // This header is printed even for the default case, so a wrong number such as 7 still
             // appears as a generation.
-            Console.WriteLine("Информация о компьютерах {0}-го поколения", A);
+            Console.WriteLine("Информация о компьютерах {0}-го поколения", generation);
             Console.WriteLine(Data);
             // ReadKey keeps the console window open until a key is pressed.
             Console.ReadKey();
